@@ -4,9 +4,106 @@ namespace QualaLin
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
+    public enum CONST_TV_ANGLE
+    {
+    }
+
+    public enum CONST_TV_BILLBOARDTYPE
+    {
+    }
+
+    public enum CONST_TV_BLENDINGMODE
+    {
+        TV_BLEND_NO = 0
+    }
+
+    public enum CONST_TV_COLORKEY
+    {
+        TV_COLORKEY_NO = 0
+    }
+
+    public enum CONST_TV_CULLING
+    {
+        TV_FRONT_CULL = 0
+    }
+
+    public enum CONST_TV_CURVE
+    {
+    }
+
+    public enum CONST_TV_DEPTHBUFFER
+    {
+    }
+
+    public enum CONST_TV_DEPTHMODE
+    {
+        TV_DEPTHBUFFER_BESTBUFFER = 0
+    }
+
+    public enum CONST_TV_DETAILMAP_MODE
+    {
+    }
+
+    public enum CONST_TV_EFFECT_TYPE
+    {
+        tv_ALL = 0
+    }
+
+    public enum CONST_TV_EMITTORMOVEMODE
+    {
+    }
+
+    public enum CONST_TV_ENVMAPFACE
+    {
+    }
+
+    public enum CONST_TV_FOG
+    {
+    }
+
+    public enum CONST_TV_FOGTYPE
+    {
+    }
+
+    public enum CONST_TV_KEY
+    {
+    }
+
+    public enum CONST_TV_LANDSAVE
+    {
+        TV_LANDSAVE_HEIGHT = 0
+    }
+
+    public enum CONST_TV_LANDSCAPE_AFFINE
+    {
+    }
+
+    public enum CONST_TV_LANDSCAPE_HEIGHTMAPGEN
+    {
+    }
+
+    public enum CONST_TV_LANDSCAPE_PRECISION
+    {
+    }
+
+    public enum CONST_TV_LAND_CLOUDMODE
+    {
+        TV_CLOUD_MOVE = 0
+    }
+
+    public enum CONST_TV_LICENSEMODE
+    {
+    }
+
+    public enum CONST_TV_MODEL_TYPE
+    {
+    }
+
     [Guid("43CC9197-476F-4D8F-B7D8-C6F44E1385DF")]
     public enum CONST_TV_OBJECT_TYPE
     {
+        OT_MESH = 1,
+        TV_ALL_OBJECTTYPES = 0xff,
         TV_COLLIDE_ACTOR = 0x20,
         TV_COLLIDE_ACTOR2 = 0x80,
         TV_COLLIDE_BSPTREE = 8,

@@ -41,5 +41,13 @@ namespace QualaLin
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(1610809373)]
         public virtual extern void Initialize();
+
+        public virtual extern event __TVGameController_ChangeEventHandler Change;
+        public virtual extern event __TVGameController_InitializedEventHandler Initialized;
+        public virtual extern event __TVGameController_OnErrorEventHandler OnError;
+        public virtual extern event __TVGameController_UnInitializedEventHandler UnInitialized;
+        public virtual extern event __TVGameController_BeforeForceFeedEffectStartedEventHandler BeforeForceFeedEffectStarted;
+        public virtual extern event __TVGameController_ForceFeedEffectStartedEventHandler ForceFeedEffectStarted;
+        public virtual extern event __TVGameController_ForceFeedEffectStoppedEventHandler ForceFeedEffectStopped;
     }
 }

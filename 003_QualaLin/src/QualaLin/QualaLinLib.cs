@@ -27,7 +27,7 @@ namespace QualaLin
 			, float TimeElapsed, float ValueDown, float ValueUp, [Optional] bool landscape);
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		[DispId(1610809347)]
-		bool Collide([ComAliasName("DxVBLibA.D3DVECTOR")] [In] [Out] ref D3DVECTOR linestart, [ComAliasName("DxVBLibA.D3DVECTOR")] [In] [Out] ref D3DVECTOR lineend, CONST_TV_TESTTYPE TestType = CONST_TV_TESTTYPE.TV_TESTTYPE_ACCURATETESTING, [Optional] [DefaultParameterValue(true)] bool CLLandscape);
+		bool Collide([ComAliasName("DxVBLibA.D3DVECTOR")] [In] [Out] ref D3DVECTOR linestart, [ComAliasName("DxVBLibA.D3DVECTOR")] [In] [Out] ref D3DVECTOR lineend, [DefaultParameterValue(CONST_TV_TESTTYPE.TV_TESTTYPE_ACCURATETESTING)] [Optional] CONST_TV_TESTTYPE TestType, [Optional] [DefaultParameterValue(true)] bool CLLandscape);
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		[DispId(1610809348)]
 		[return: MarshalAs(UnmanagedType.Interface)]
@@ -59,7 +59,7 @@ namespace QualaLin
 		int GetTriangleNumber();
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		[DispId(1610809356)]
-		void LoadCursor([MarshalAs(UnmanagedType.BStr)] string Filename, CONST_TV_COLORKEY Colorkey = CONST_TV_COLORKEY.TV_COLORKEY_NO, [DefaultParameterValue(32f)] [Optional] float Width, [DefaultParameterValue(32f)] [Optional] float Height);
+		void LoadCursor([MarshalAs(UnmanagedType.BStr)] string Filename, [DefaultParameterValue(CONST_TV_COLORKEY.TV_COLORKEY_NO)] [Optional] CONST_TV_COLORKEY Colorkey, [DefaultParameterValue(32f)] [Optional] float Width, [DefaultParameterValue(32f)] [Optional] float Height);
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		[DispId(1610809357)]
 		void LoadShaders([MarshalAs(UnmanagedType.BStr)] string Filename);
@@ -155,10 +155,10 @@ namespace QualaLin
 		public virtual extern void SETTINGS_SetTextureFilter([In] CONST_TV_TEXTUREFILTER TextureFilter);
 		[DispId(1610809350)]
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-		public virtual extern void DRAW_Circle([In] float CenterX, [In] float CenterY, [In] float Radius, [In] short steps = 12, [DefaultParameterValue(-1)] [Optional] [In] int Color);
+		public virtual extern void DRAW_Circle([In] float CenterX, [In] float CenterY, [In] float Radius, [DefaultParameterValue((short)12)] [Optional] [In] short steps, [DefaultParameterValue(-1)] [Optional] [In] int Color);
 		[DispId(1610809351)]
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-		public virtual extern void DRAW_FilledCircle([In] float CenterX, [In] float CenterY, [In] float Radius, [In] short steps = 12, [DefaultParameterValue(-1)] [Optional] [In] int Color);
+		public virtual extern void DRAW_FilledCircle([In] float CenterX, [In] float CenterY, [In] float Radius, [DefaultParameterValue((short)12)] [Optional] [In] short steps, [DefaultParameterValue(-1)] [Optional] [In] int Color);
 		[DispId(1610809352)]
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		public virtual extern void DRAW_Box([In] float x1, [In] float y1, [In] float x2, [In] float y2, [In] int Color1, [DefaultParameterValue(-2)] [Optional] [In] int color2, [DefaultParameterValue(-2)] [Optional] [In] int color3, [DefaultParameterValue(-2)] [Optional] [In] int color4);

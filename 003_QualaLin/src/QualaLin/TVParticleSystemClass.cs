@@ -134,5 +134,8 @@ namespace QualaLin {
         [DispId(1610809381)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void SetEmittorMoveMode([In] [ComAliasName("QualaLin.CONST_TV_EMITTORMOVEMODE")] CONST_TV_EMITTORMOVEMODE emittorMove);
+
+        public virtual extern event __TVParticleSystem_NewParticleEventHandler NewParticle;
+        public virtual extern event __TVParticleSystem_NewParticle2EventHandler NewParticle2;
     }
 }

@@ -230,4 +230,22 @@ namespace TV3DMedia
         [DispId(0x6001000e), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         bool SaveToFile([MarshalAs(UnmanagedType.BStr), In] string sFileName);
     }
+
+    [ComImport, Guid("93DC6AC8-00B9-4610-A0A5-E293BCF7B4D4")]
+    public interface TVListener : _TVListener
+    {
+    }
+
+    [ComImport, Guid("5D705E93-C021-41DA-80A7-058451516E67")]
+    public interface TVSoundDevices : _TVSoundDevices
+    {
+    }
+
+    public interface TVSounds
+    {
+    }
+
+    public interface TVPlaylistElement
+    {
+    }
 }

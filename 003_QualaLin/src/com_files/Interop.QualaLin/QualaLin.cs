@@ -276,5 +276,8 @@ namespace QualaLin
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void DXCallback([System.Runtime.InteropServices.In()] int eventid);
+
+        public virtual extern event __TVInputEngine_MouseChangedEventHandler MouseChanged;
+        public virtual extern event __TVInputEngine_KeyboardChangedEventHandler KeyboardChanged;
     }
 }
