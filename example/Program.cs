@@ -1,4 +1,6 @@
 using System;
+using AxMicrosoft.Office.Interop.VisOcx;
+using Microsoft.Office.Interop.VisOcx;
 using MyToolBox;
 using QualaLin;
 using Stubs;
@@ -25,7 +27,33 @@ namespace Example
 				Console.WriteLine("landscape progress: chunk " + current + " of " + chunks + ", " + percent + "% finished");
 			landscape.Fire("LandGenerationProgress", 4, 1, 25f);
 			landscape.Fire("LandGenerationProgress", 4, 4, 100f);
+
+			// The drawing control's events, called on its sink as the Visio drawing control calls them.
+			using (AxDrawingControl control = new AxDrawingControl())
+			{
+				control.DocumentOpened += (sender, e) => Console.WriteLine("drawing control: document opened: " + e.doc);
+				control.MouseDownEvent += (sender, e) =>
+				{
+					Console.WriteLine("drawing control: mouse down, button " + e.button + " at " + e.x + ", " + e.y);
+					e.cancelDefault = true;
+				};
+				control.QueryCancelDocumentClose += (sender, e) => true;
+				EVisOcx sink = new AxDrawingControlEventMulticaster(control);
+				sink.DocumentOpened(new Drawing());
+				bool cancelDefault = false;
+				sink.MouseDown(1, 0, 2.5, 4, ref cancelDefault);
+				Console.WriteLine("drawing control: mouse down's default action cancelled: " + cancelDefault);
+				Console.WriteLine("drawing control: closing the document cancelled: " + sink.QueryCancelDocumentClose(new Drawing()));
+			}
 			return 0;
+		}
+	}
+
+	class Drawing : Microsoft.Office.Interop.Visio.Document
+	{
+		public override string ToString()
+		{
+			return "Drawing1.vsd";
 		}
 	}
 }
