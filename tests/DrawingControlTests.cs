@@ -11,6 +11,9 @@ public class DrawingControlTests
 		{
 			EVisOcx sink = new AxDrawingControlEventMulticaster(control);
 			Assert.False(sink.QueryCancelDocumentClose(null));
+			bool untouched = true;
+			sink.MouseDown(1, 0, 0, 0, ref untouched);
+			Assert.True(untouched);
 
 			EVisOcx_MouseDownEvent seen = null;
 			control.MouseDownEvent += (sender, e) =>

@@ -33,4 +33,24 @@ public class EventTests
 		particles.Fire("NewParticle", values);
 		Assert.Equal(new object[] { 0f, 2f, 0f, 1f, 1f, 1f, 1f, 5f, 7 }, values);
 	}
+
+	[Fact]
+	public void RemovingOneHandlerKeepsTheOthersUntilTheProviderIsDisposed()
+	{
+		EngineEventSource input = new EngineEventSource(typeof(__TVInputEngine));
+		__TVInputEngine_EventProvider inputEvents = new __TVInputEngine_EventProvider(input);
+		List<string> received = new List<string>();
+		__TVInputEngine_KeyboardChangedEventHandler first = () => received.Add("first");
+		__TVInputEngine_KeyboardChangedEventHandler second = () => received.Add("second");
+		inputEvents.KeyboardChanged += first;
+		inputEvents.KeyboardChanged += second;
+		inputEvents.KeyboardChanged -= () => received.Add("never added");
+
+		inputEvents.KeyboardChanged -= first;
+		Assert.Equal(1, input.Fire("KeyboardChanged"));
+		Assert.Equal(new[] { "second" }, received);
+
+		inputEvents.Dispose();
+		Assert.Equal(0, input.Fire("KeyboardChanged"));
+	}
 }
