@@ -251,7 +251,6 @@ namespace QualaLin
         public virtual extern void SetHeightMapMode([System.Runtime.InteropServices.In()] QualaLin.CONST_TV_LANDSCAPE_HEIGHTMAPGEN eHeightMapMode);
         
 
-
         public virtual extern event __TVLandscape_LandGenerationStartedEventHandler LandGenerationStarted;
         public virtual extern event __TVLandscape_LandGenerationProgressEventHandler LandGenerationProgress;
         public virtual extern event __TVLandscape_LandGenerationFinishedEventHandler LandGenerationFinished;
