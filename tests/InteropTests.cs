@@ -42,6 +42,13 @@ public class InteropTests
 			Assert.Contains(coClassInterface, coClass.GetInterfaces());
 			Assert.Contains(defaultInterface, coClassInterface.GetInterfaces());
 			Assert.Equal(defaultInterface.GUID, coClassInterface.GUID);
+
+			// a caller that leaves out an argument gets the same value through the class as through its interface
+			InterfaceMapping map = coClass.GetInterfaceMap(defaultInterface);
+			for (int i = 0; i < map.InterfaceMethods.Length; i++)
+				foreach (var pair in map.InterfaceMethods[i].GetParameters().Zip(map.TargetMethods[i].GetParameters(), (viaInterface, viaClass) => new { viaInterface, viaClass }))
+					if (pair.viaInterface.HasDefaultValue && pair.viaClass.HasDefaultValue)
+						Assert.Equal(pair.viaInterface.RawDefaultValue, pair.viaClass.RawDefaultValue);
 		}
 	}
 }

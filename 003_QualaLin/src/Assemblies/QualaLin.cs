@@ -102,7 +102,6 @@ namespace QualaLin
     [Guid("43CC9197-476F-4D8F-B7D8-C6F44E1385DF")]
     public enum CONST_TV_OBJECT_TYPE
     {
-        OT_MESH = 1,
         TV_ALL_OBJECTTYPES = 0xff,
         TV_COLLIDE_ACTOR = 0x20,
         TV_COLLIDE_ACTOR2 = 0x80,

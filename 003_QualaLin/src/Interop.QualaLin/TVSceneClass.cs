@@ -133,7 +133,7 @@ namespace QualaLin {
         [return: MarshalAs(UnmanagedType.Interface)]
         [DispId(1610809358)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern TVCollisionResult MousePicking([In] int x, [In] int Y, [In] CONST_TV_OBJECT_TYPE ObjectTypeToTest = CONST_TV_OBJECT_TYPE.OT_MESH, [In] CONST_TV_TESTTYPE TestType = CONST_TV_TESTTYPE.TV_TESTTYPE_BOUNDINGBOX);
+        public virtual extern TVCollisionResult MousePicking([In] int x, [In] int Y, [In] CONST_TV_OBJECT_TYPE ObjectTypeToTest = CONST_TV_OBJECT_TYPE.TV_ALL_OBJECTTYPES, [In] CONST_TV_TESTTYPE TestType = CONST_TV_TESTTYPE.TV_TESTTYPE_BOUNDINGBOX);
 
         /// <summary>
         ///RenderAllMeshes
