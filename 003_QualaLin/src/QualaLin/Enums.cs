@@ -282,63 +282,6 @@ namespace QualaLin
         TV_WATERMARK_TOPRIGHT = 2
     }
 
-    [Guid("FC1AC40F-9FEC-4F8B-8975-FC1C7B8D1EE0"), StructLayout(LayoutKind.Sequential, Pack=4)]
-    public struct CameraGravity
-    {
-        public float x;
-        public float Y;
-        public float Z;
-        public float ang;
-    }
-
-    [Guid("99B94C67-0B95-4D99-8159-A27F7A03D47F"), StructLayout(LayoutKind.Sequential, Pack=4)]
-    public struct MDLBodyPart
-    {
-        public short NumSubModels;
-        [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_RECORD, SafeArrayUserDefinedSubType=typeof(MDLSubModel))]
-        public Array SubModels;
-        [MarshalAs(UnmanagedType.BStr)]
-        public string BodyPartName;
-    }
-
-    [StructLayout(LayoutKind.Sequential, Pack=4), Guid("B0FBC1AB-B6F1-4B4A-8B4D-F0DB0F997286")]
-    public struct MDLModelInfo
-    {
-        public CONST_TV_MODEL_TYPE ModelType;
-        public short NumSequences;
-        [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_RECORD, SafeArrayUserDefinedSubType=typeof(MDLSequenceDesc))]
-        public Array Sequences;
-        public short NumBodyPart;
-        [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_RECORD, SafeArrayUserDefinedSubType=typeof(MDLBodyPart))]
-        public Array BodyParts;
-        public short NumBoneControllers;
-        public short MouthController;
-    }
-
-    [Guid("AAB768F8-55EE-4986-BCAA-88076A9215B5"), StructLayout(LayoutKind.Sequential, Pack=4)]
-    public struct MDLSequenceDesc
-    {
-        public short NumFrames;
-        public float FPS;
-        [MarshalAs(UnmanagedType.BStr)]
-        public string Name;
-    }
-
-    [Guid("416F9B4F-9C3F-40E6-B4CE-F1B8AE4F37EF"), StructLayout(LayoutKind.Sequential, Pack=4)]
-    public struct MDLSubModel
-    {
-        [MarshalAs(UnmanagedType.BStr)]
-        public string ModelName;
-        public short NumMeshes;
-    }
-
-    [StructLayout(LayoutKind.Sequential, Pack=4), Guid("80B184DE-1C71-4DA9-8618-E79E4EAF7A3D")]
-    public struct POINTAPI
-    {
-        public int x;
-        public int Y;
-    }
-
     [Guid("D08A5D66-AF1B-4D16-BDD9-A46553E5C943")]
     public enum TV3D_CONST_MULTISAMPLE_TYPE
     {
@@ -360,26 +303,18 @@ namespace QualaLin
         TV3D_MULTISAMPLE_NONE = 0
     }
 
-    [ComImport, ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("40741779-76A2-4922-B427-9287839733E6")]
-    public class TVAIClass : _TVAI, TVAI
+    [Guid("2831071B-9344-4DC2-AF5D-FBCF593FB69F")]
+    public enum TV_GAMMATYPE
     {
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030000)]
-        public virtual extern void AddNode([In, Out] ref DxVBLibA.D3DVECTOR Position);
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030003)]
-        public virtual extern void CreateAIGraph();
-        [DispId(0x60030004), MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void ExportGraph([In, MarshalAs(UnmanagedType.BStr)] string Filename);
-        [DispId(0x60030005), MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern bool FindPath([In, Out] ref DxVBLibA.D3DVECTOR StartLine, [In, Out] ref DxVBLibA.D3DVECTOR EndLine, [In, Out, MarshalAs(UnmanagedType.Interface)] ref TVPath ret_StorePath);
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030006)]
-        public virtual extern void ImportFromBSP([In, Out, MarshalAs(UnmanagedType.Interface)] ref TVBSPTree BSP);
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030007)]
-        public virtual extern void ImportGraph([In, MarshalAs(UnmanagedType.BStr)] string Filename);
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030009)]
-        public virtual extern void SetFindPathParameters([In] float fResearchRadius, [In] float fMaxChangeAltitude);
-        [DispId(0x6003000b), MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern int GetNodeCount();
-        [DispId(0x6003000c), MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern DxVBLibA.D3DVECTOR GetNode([In] int index);
+        TV_GAMMA_LINEAR = 1,
+        TV_GAMMA_EXPONENTIAL = 2
+    }
+
+    [Guid("E40711D9-D7E6-4DF0-806C-50FF6DCC3C92")]
+    public enum TV_REFRESHMODE
+    {
+        TV_REFRESH_DISCARD = 1,
+        TV_REFRESH_FLIP = 2,
+        TV_REFRESH_COPY = 3
     }
 }

@@ -206,142 +206,60 @@ namespace QualaLin
         public int User;
     }
 
-    [Guid("2831071B-9344-4DC2-AF5D-FBCF593FB69F")]
-    public enum TV_GAMMATYPE
+    [Guid("FC1AC40F-9FEC-4F8B-8975-FC1C7B8D1EE0"), StructLayout(LayoutKind.Sequential, Pack=4)]
+    public struct CameraGravity
     {
-        TV_GAMMA_LINEAR = 1,
-        TV_GAMMA_EXPONENTIAL = 2
+        public float x;
+        public float Y;
+        public float Z;
+        public float ang;
     }
 
-    [Guid("E40711D9-D7E6-4DF0-806C-50FF6DCC3C92")]
-    public enum TV_REFRESHMODE
+    [Guid("99B94C67-0B95-4D99-8159-A27F7A03D47F"), StructLayout(LayoutKind.Sequential, Pack=4)]
+    public struct MDLBodyPart
     {
-        TV_REFRESH_DISCARD = 1,
-        TV_REFRESH_FLIP = 2,
-        TV_REFRESH_COPY = 3
+        public short NumSubModels;
+        [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_RECORD, SafeArrayUserDefinedSubType=typeof(MDLSubModel))]
+        public Array SubModels;
+        [MarshalAs(UnmanagedType.BStr)]
+        public string BodyPartName;
     }
 
-    [ComImport, Guid("6FC2EF09-921A-4C40-827A-68735F1BB7A0"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
-    public class TVViewportClass : _TVViewport, TVViewport
+    [StructLayout(LayoutKind.Sequential, Pack=4), Guid("B0FBC1AB-B6F1-4B4A-8B4D-F0DB0F997286")]
+    public struct MDLModelInfo
     {
-        // Methoden
-
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809346)]
-        public virtual extern int GetHWND();
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809350)]
-        [return: MarshalAs(UnmanagedType.BStr)]
-        public virtual extern string GetName();
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809353)]
-        [return: MarshalAs(UnmanagedType.Interface)]
-        public virtual extern TVCamera GetCamera();
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809355)]
-        public virtual extern int GetViewportIndex();
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809347)]
-        public virtual extern void SetHWND([In] int Hwnd);
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809348)]
-        public virtual extern void SetAutoResize([In] bool EnableAutoresize);
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809349)]
-        public virtual extern void SetName([MarshalAs(UnmanagedType.BStr), In] string Name);
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809351)]
-        public virtual extern void SetCamera([MarshalAs(UnmanagedType.Interface), In, Out] ref TVCamera Camera);
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809352)]
-        public virtual extern void Resize();
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809354)]
-        public virtual extern void SetTargetArea([In] int x, [In] int Y, [In] int Width, [In] int Height);
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809357)]
-        public virtual extern void SetBackgroundColor([In] int backgroundcolor);
+        public CONST_TV_MODEL_TYPE ModelType;
+        public short NumSequences;
+        [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_RECORD, SafeArrayUserDefinedSubType=typeof(MDLSequenceDesc))]
+        public Array Sequences;
+        public short NumBodyPart;
+        [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_RECORD, SafeArrayUserDefinedSubType=typeof(MDLBodyPart))]
+        public Array BodyParts;
+        public short NumBoneControllers;
+        public short MouthController;
     }
 
-
-    [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), Guid("E547F566-86AC-4843-BFD9-E3FA47F74DAF")]
-    public class TVTileMapClass : _TVTileMap, TVTileMap
+    [Guid("AAB768F8-55EE-4986-BCAA-88076A9215B5"), StructLayout(LayoutKind.Sequential, Pack=4)]
+    public struct MDLSequenceDesc
     {
-        // Methoden
-
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809344)]
-        public virtual extern int LBoundX();
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809345)]
-        public virtual extern int LBoundY();
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809346)]
-        public virtual extern int UBoundX();
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809347)]
-        public virtual extern int UBoundY();
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809348)]
-        public virtual extern void SetMapSize([In] int x, [In] int Y);
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809349)]
-        public virtual extern TV_TILEMAP_TILE GetTile([In] int x, [In] int Y);
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809350)]
-        public virtual extern void SetTile([In] int x, [In] int Y, [In, Out] ref TV_TILEMAP_TILE Tile);
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809354)]
-        public virtual extern bool LoadXML([MarshalAs(UnmanagedType.BStr), In] string Location, [In, MarshalAs(UnmanagedType.BStr)] string BasePathBitmapParts = "");
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809355)]
-        public virtual extern bool SaveXML([MarshalAs(UnmanagedType.BStr), In] string Filename);
+        public short NumFrames;
+        public float FPS;
+        [MarshalAs(UnmanagedType.BStr)]
+        public string Name;
     }
 
-
-    [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("3E014CFA-F33D-4867-A8C1-F442286B7856"), ClassInterface(ClassInterfaceType.None)]
-    public class TVTextureFactoryClass : _TVTextureFactory, TVTextureFactory
+    [Guid("416F9B4F-9C3F-40E6-B4CE-F1B8AE4F37EF"), StructLayout(LayoutKind.Sequential, Pack=4)]
+    public struct MDLSubModel
     {
-        // Methoden
-
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809344)]
-        public virtual extern int Count();
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809345)]
-        public virtual extern void DumpTextureListToDebug();
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809350)]
-        public virtual extern void DeleteAll();
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809347)]
-        public virtual extern TV_TEXTURE GetTextureInfo([In] int TextureIndex);
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809354)]
-        public virtual extern void DeleteTexture([In] int Texture);
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809356)]
-        public virtual extern void SetTextureMode([In] CONST_TV_TEXTUREMODE depth);
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809360)]
-        public virtual extern int GetFreeTextureMemory();
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809361)]
-        public virtual extern int GetUsedTextureMemory();
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809362)]
-        public virtual extern void SaveTexture([MarshalAs(UnmanagedType.BStr), In] string Filename, [In] int Texture, [In] bool SaveAsDDSFormat = false);
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809348)]
-        public virtual extern int LoadBumpTexture([MarshalAs(UnmanagedType.BStr), In] string Filename, [In, MarshalAs(UnmanagedType.BStr)] string Name = "", [In] bool bGenerateNormalMap = true, [In] float Amplitude = 1f);
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809352)]
-        public virtual extern int LoadTexture([MarshalAs(UnmanagedType.BStr), In] string Filename, [In, MarshalAs(UnmanagedType.BStr)] string Name = "", [In] int Width = -1, [In] int Height = -1, [In] CONST_TV_COLORKEY Colorkey = CONST_TV_COLORKEY.TV_COLORKEY_NO, [In] bool FilterTexture = true, [In] bool multialpha = true);
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809359)]
-        public virtual extern int LoadCubeTexture([MarshalAs(UnmanagedType.BStr), In] string Filename, [In, MarshalAs(UnmanagedType.BStr)] string Name = "", [In] int Size = -1);
+        [MarshalAs(UnmanagedType.BStr)]
+        public string ModelName;
+        public short NumMeshes;
     }
 
-    [Guid("5CAE7B3E-C791-49C5-B239-3F351F4C1132"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), ComImport]
-    public class TVScreen2DTextClass : _TVScreen2DText, TVScreen2DText
+    [StructLayout(LayoutKind.Sequential, Pack=4), Guid("80B184DE-1C71-4DA9-8618-E79E4EAF7A3D")]
+    public struct POINTAPI
     {
-        // Methoden
-
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809344)]
-        public virtual extern void TextureFont_GetTextSize([MarshalAs(UnmanagedType.BStr), In] string text, [In] int fontid, [In, Out] ref float ret_TextWidth, [In, Out] ref float ret_TextHeight);
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809345)]
-        public virtual extern void ACTION_BeginText();
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809346)]
-        public virtual extern void ACTION_EndText();
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809349)]
-        public virtual extern int TextureFont_Create([MarshalAs(UnmanagedType.BStr), In] string callname, [MarshalAs(UnmanagedType.BStr), In] string fontname, [In] int Size, [In] bool Bold = false, [In] bool Italic = false, [In] bool Underline = false, [In] bool international = false);
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809350)]
-        public virtual extern int NormalFont_Create([MarshalAs(UnmanagedType.BStr), In] string callname, [MarshalAs(UnmanagedType.BStr), In] string fontname, [In] int fontsize, [In] bool fontbold, [In] bool fontitalic, [In] bool fontunderline);
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809351)]
-        public virtual extern void NormalFont_DrawText([MarshalAs(UnmanagedType.BStr), In] string text, [In] int x, [In] int Y, [In] int Color, [In, MarshalAs(UnmanagedType.BStr)] string UserFont = "");
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809352)]
-        public virtual extern void NormalFont_DrawTextFontID([MarshalAs(UnmanagedType.BStr), In] string text, [In] int x, [In] int Y, [In] int Color, [In] int fontid);
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809353)]
-        public virtual extern int TextureFont_GetTexture([In] int fontid);
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809354)]
-        public virtual extern void TextureFont_DrawText([MarshalAs(UnmanagedType.BStr), In] string text, [In] int x, [In] int Y, [In] int Color, [In, MarshalAs(UnmanagedType.BStr)] string UserFont = "");
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809355)]
-        public virtual extern void TextureFont_DrawTextFontID([MarshalAs(UnmanagedType.BStr), In] string text, [In] int x, [In] int Y, [In] int Color, [In] int fontid);
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809356)]
-        public virtual extern void TextureFont_DrawTextEx([MarshalAs(UnmanagedType.BStr), In] string text, [In, Out] ref DxVBLibA.D3DMATRIX textmatrix, [In] int Color, [In] int fontid);
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809357)]
-        public virtual extern void TextureFont_DrawBillboardText([MarshalAs(UnmanagedType.BStr), In] string text, [In] float x, [In] float Y, [In] float Z, [In] int Color, [In] int fontid, [In] float BillboardScalingX = 1f, [In] float BillboardScalingY = 1f);
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809358)]
-        public virtual extern void SETTINGS_SetTextureFilter([In] CONST_TV_TEXTUREFILTER TextureFilter);
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809359)]
-        public virtual extern void Fonts_DeleteAllFonts();
+        public int x;
+        public int Y;
     }
 }
