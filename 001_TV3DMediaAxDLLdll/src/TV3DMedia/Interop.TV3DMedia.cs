@@ -5,7 +5,7 @@ namespace TV3DMedia
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, TypeLibType((short) 0x10d0), Guid("93DC6AC8-00B9-4610-A0A5-E293BCF7B4D4"), ComConversionLoss]
+    [ComImport, TypeLibType(0x10d0), Guid("93DC6AC8-00B9-4610-A0A5-E293BCF7B4D4"), ComConversionLoss]
     public interface _TVListener
     {
         [DispId(0x60010005), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -22,7 +22,7 @@ namespace TV3DMedia
         void GetOrientation([In, Out] ref DxVBLibA.D3DVECTOR ret_OrientationFront, [In, Out] ref DxVBLibA.D3DVECTOR ret_OrientationTop);
     }
 
-    [TypeLibType((short) 0x10d0), ComImport, Guid("CDA1E565-CE16-4969-B097-1A63163B583E")]
+    [TypeLibType(0x10d0), ComImport, Guid("CDA1E565-CE16-4969-B097-1A63163B583E")]
     public interface _TVMovie
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x6001000f)]
@@ -30,14 +30,14 @@ namespace TV3DMedia
         [DispId(0x60010010), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         bool Initialize([Optional, DefaultParameterValue(0), In] int Owner);
         [DispId(0x60010013), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        void PlayMovie([Optional, DefaultParameterValue((double) 0.0), In] double StartingPosition);
+        void PlayMovie([Optional, DefaultParameterValue(0.0), In] double StartingPosition);
         [DispId(0x60010014), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void PauseMovie();
         [DispId(0x60010015), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void StopMovie();
     }
 
-    [TypeLibType((short) 0x10d0), ComImport, Guid("1DA4D7B0-A902-47C3-9F97-777763B6D949")]
+    [TypeLibType(0x10d0), ComImport, Guid("1DA4D7B0-A902-47C3-9F97-777763B6D949")]
     public interface _TVPlaylist : IEnumerable
     {
         [DispId(0x60010003), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -56,13 +56,13 @@ namespace TV3DMedia
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x60010009)]
         void Remove([In, MarshalAs(UnmanagedType.Struct)] object vntIndexKey);
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc((short) 0x40), DispId(-4)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(-4)]
         new IEnumerator GetEnumerator();
         [DispId(0x6001000c), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void Clear();
     }
 
-    [TypeLibType((short) 0x10d0), Guid("E6CFA866-0F6F-438F-A5F5-65D187F449FA"), ComImport]
+    [TypeLibType(0x10d0), Guid("E6CFA866-0F6F-438F-A5F5-65D187F449FA"), ComImport]
     public interface _TVSoundCD
     {
         [DispId(0x60010009), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -86,7 +86,7 @@ namespace TV3DMedia
         string GetTrackLength([In] int TrackNum);
     }
 
-    [TypeLibType((short) 0x10d0), Guid("E2E845FA-BD9B-43AC-B615-0B93DBC987C7"), ComImport]
+    [TypeLibType(0x10d0), Guid("E2E845FA-BD9B-43AC-B615-0B93DBC987C7"), ComImport]
     public interface _TVSoundDX3D
     {
         [DispId(0x60010016), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -113,7 +113,7 @@ namespace TV3DMedia
         void SetVelocity([In, Out] ref DxVBLibA.D3DVECTOR Velocity);
     }
 
-    [TypeLibType((short) 0x10d0), Guid("C8D0745F-3515-4E13-9F14-6131263EDE46"), ComImport]
+    [TypeLibType(0x10d0), Guid("C8D0745F-3515-4E13-9F14-6131263EDE46"), ComImport]
     public interface _TVSoundDXStereo
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x60010010)]
@@ -128,7 +128,7 @@ namespace TV3DMedia
         bool Stop_();
     }
 
-    [TypeLibType((short) 0x10d0), ComImport, Guid("5D705E93-C021-41DA-80A7-058451516E67")]
+    [TypeLibType(0x10d0), ComImport, Guid("5D705E93-C021-41DA-80A7-058451516E67")]
     public interface _TVSoundDevices : IEnumerable
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x60010002)]
@@ -136,11 +136,11 @@ namespace TV3DMedia
         [DispId(0x60010004), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void Remove([In, MarshalAs(UnmanagedType.Struct)] object vntIndexKey);
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
-        [TypeLibFunc((short) 0x40), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(-4)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(-4)]
         new IEnumerator GetEnumerator();
     }
 
-    [ComImport, TypeLibType((short) 0x10d0), Guid("BB9B12AC-EA88-4633-B969-9B9827B679E1")]
+    [ComImport, TypeLibType(0x10d0), Guid("BB9B12AC-EA88-4633-B969-9B9827B679E1")]
     public interface _TVSoundEngine
     {
         [return: MarshalAs(UnmanagedType.Interface)]
@@ -161,7 +161,7 @@ namespace TV3DMedia
         object SetSearchDirectory([In, MarshalAs(UnmanagedType.BStr)] string dir);
     }
 
-    [TypeLibType((short) 0x10d0), Guid("856287E5-F9BB-443A-8478-6C35533F653A"), ComImport]
+    [TypeLibType(0x10d0), Guid("856287E5-F9BB-443A-8478-6C35533F653A"), ComImport]
     public interface _TVSoundMP3
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x6001001f)]
@@ -176,7 +176,7 @@ namespace TV3DMedia
         double Duration();
     }
 
-    [Guid("760C0198-39BB-4918-A2FE-23D0F3EB54CA"), TypeLibType((short) 0x10d0), ComImport]
+    [Guid("760C0198-39BB-4918-A2FE-23D0F3EB54CA"), TypeLibType(0x10d0), ComImport]
     public interface _TVSoundModule
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x60010005)]
@@ -189,7 +189,7 @@ namespace TV3DMedia
         bool Stop_();
     }
 
-    [TypeLibType((short) 0x10d0), ComImport, Guid("C8EEA307-FA48-4A5E-9083-E27E71C66240")]
+    [TypeLibType(0x10d0), ComImport, Guid("C8EEA307-FA48-4A5E-9083-E27E71C66240")]
     public interface _TVSoundWave3D
     {
         [DispId(0x60010010), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -216,7 +216,7 @@ namespace TV3DMedia
         bool SaveToFile([In, MarshalAs(UnmanagedType.BStr)] string sFileName);
     }
 
-    [TypeLibType((short) 0x10d0), ComImport, Guid("AE97851C-288B-4905-B659-8CEB7BEEA403")]
+    [TypeLibType(0x10d0), ComImport, Guid("AE97851C-288B-4905-B659-8CEB7BEEA403")]
     public interface _TVSoundWaveStereo
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x6001000a)]

@@ -1,7 +1,7 @@
 namespace QualaLin {
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.Guid("6B925445-36A8-4205-8BE8-C8B235E27A5F")]
-    [System.Runtime.InteropServices.TypeLibType(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class TVActor2Class : QualaLin._TVActor2, QualaLin.TVActor2 {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]

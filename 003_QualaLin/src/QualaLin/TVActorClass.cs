@@ -6,7 +6,7 @@ using DxVBLibA;
 namespace QualaLin
 {
     [ComImport]
-    [TypeLibType(2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [Guid("F7B00A1C-3B25-47AC-8D89-1694EF1DACBD")]
     [ClassInterface(ClassInterfaceType.None)]
     public class TVActorClass : _TVActor, TVActor

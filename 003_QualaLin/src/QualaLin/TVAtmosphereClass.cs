@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 namespace QualaLin
 {
     [ComImport]
-    [TypeLibType(2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [Guid("C5B52708-3E1D-4D59-8206-79D8798E5606")]
     [ClassInterface(ClassInterfaceType.None)]
     public class TVAtmosphereClass : _TVAtmosphere, TVAtmosphere

@@ -7,7 +7,7 @@ namespace QualaLin
     [Guid("96842015-0460-4F6E-8380-52911B31BC4A")]
     [TypeLibType(4240)]
     [ComImport]
-    [InterfaceType(2)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface __TVGameController
     {
         [DispId(1)]
@@ -55,7 +55,7 @@ namespace QualaLin
     public delegate void __TVGameController_UnInitializedEventHandler();
 
     [Guid("E35E0BBF-D589-431E-9291-D514D3AB34CD")]
-    [InterfaceType(2)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     [TypeLibType(4240)]
     [ComImport]
     public interface __TVInputEngine
@@ -75,7 +75,7 @@ namespace QualaLin
     public delegate void __TVInputEngine_MouseChangedEventHandler([In] int x, [In] int Y, [In] int Z, [In] bool Button1, [In] bool Button2, [In] bool Button3, [In] bool Button4);
 
     [Guid("553C64B9-90AA-4505-9E14-7562F9F004C7")]
-    [InterfaceType(2)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     [TypeLibType(4240)]
     [ComImport]
     public interface __TVLandscape
@@ -102,7 +102,7 @@ namespace QualaLin
 
     [Guid("B36AB92B-94E1-42CB-A19F-22AF1A0F4F35")]
     [TypeLibType(4240)]
-    [InterfaceType(2)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     [ComImport]
     public interface __TVParticleSystem
     {

@@ -69,7 +69,7 @@ namespace QualaLin
         }
     }
 
-    [ComEventInterface(typeof(__TVLandscape), typeof(__TVLandscape_EventProvider)), TypeLibType((short)16), ComVisible(false)]
+    [ComEventInterface(typeof(__TVLandscape), typeof(__TVLandscape_EventProvider)), TypeLibType(TypeLibTypeFlags.FHidden), ComVisible(false)]
     public interface __TVLandscape_Event
     {
         event __TVLandscape_LandGenerationStartedEventHandler LandGenerationStarted;
@@ -125,7 +125,7 @@ namespace QualaLin
         }
     }
 
-    [ComEventInterface(typeof(__TVParticleSystem), typeof(__TVParticleSystem_EventProvider)), TypeLibType((short)16), ComVisible(false)]
+    [ComEventInterface(typeof(__TVParticleSystem), typeof(__TVParticleSystem_EventProvider)), TypeLibType(TypeLibTypeFlags.FHidden), ComVisible(false)]
     public interface __TVParticleSystem_Event
     {
         event __TVParticleSystem_NewParticleEventHandler NewParticle;
@@ -168,7 +168,7 @@ namespace QualaLin
         }
     }
 
-    [ComEventInterface(typeof(__TVInputEngine), typeof(__TVInputEngine_EventProvider)), TypeLibType((short)16), ComVisible(false)]
+    [ComEventInterface(typeof(__TVInputEngine), typeof(__TVInputEngine_EventProvider)), TypeLibType(TypeLibTypeFlags.FHidden), ComVisible(false)]
     public interface __TVInputEngine_Event
     {
         event __TVInputEngine_MouseChangedEventHandler MouseChanged;
@@ -211,7 +211,7 @@ namespace QualaLin
         }
     }
 
-    [ComEventInterface(typeof(__TVGameController), typeof(__TVGameController_EventProvider)), TypeLibType((short)16), ComVisible(false)]
+    [ComEventInterface(typeof(__TVGameController), typeof(__TVGameController_EventProvider)), TypeLibType(TypeLibTypeFlags.FHidden), ComVisible(false)]
     public interface __TVGameController_Event
     {
         event __TVGameController_ChangeEventHandler Change;

@@ -2,7 +2,7 @@ namespace QualaLin
 {
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.GuidAttribute("3A5D9365-1911-4946-890E-2341E6EBD109")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [global::System.Runtime.InteropServices.ComSourceInterfacesAttribute("QualaLin.__TVGameController\0\0")]
     [global::System.Reflection.DefaultMemberAttribute("ProductName")]
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]

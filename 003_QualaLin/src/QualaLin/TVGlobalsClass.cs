@@ -9,7 +9,7 @@ namespace QualaLin
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("D76DDDED-C069-4BAB-9B1E-6A6BE85DE1BD")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
-    [System.Runtime.InteropServices.TypeLibType((short)11)]
+    [System.Runtime.InteropServices.TypeLibType(11)]
     public class TVGlobalsClass : _TVGlobals, TVGlobals
     {
         [System.Runtime.InteropServices.DispId(1610809344)]
@@ -193,7 +193,7 @@ namespace QualaLin
     }
 
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibType((short)2)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.Guid("FED4D692-1A13-4614-B438-17436340F51C")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("QualaLin.__TVInputEngine\0\0")]

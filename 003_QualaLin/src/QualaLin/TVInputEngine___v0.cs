@@ -5,7 +5,7 @@ namespace QualaLin
 
     [ComImport()]
     [Guid("0EED66CC-A108-41C0-A0F7-1FC022E78B0F")]
-    [TypeLibType((short)16)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface TVInputEngine___v0
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -90,7 +90,7 @@ namespace QualaLin
 
     [ComImport()]
     [Guid("1112E4A3-9CEF-49F5-ABE1-EB9912174800")]
-    [TypeLibType((short)2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ClassInterface(ClassInterfaceType.None)]
     public class TVInternalObjectsClass : _TVInternalObjects, TVInternalObjects
     {
@@ -126,7 +126,7 @@ namespace QualaLin
 
     [ComImport()]
     [Guid("52CF71EA-2B93-400F-9879-2AAA7030FF6E")]
-    [TypeLibType((short)2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ClassInterface(ClassInterfaceType.None)]
     public class TVKeyFrameAnimClass : _TVKeyFrameAnim, TVKeyFrameAnim
     {

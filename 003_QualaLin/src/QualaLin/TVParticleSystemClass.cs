@@ -5,7 +5,7 @@ namespace QualaLin {
     using DxVBLibA;
     
     
-    [TypeLibType(2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ClassInterface(ClassInterfaceType.None)]
     [Guid("E27285F8-C7D4-4FBB-8DE6-FB6E90C98BF1")]
     [ComSourceInterfaces("QualaLin.__TVParticleSystem\0\0")]

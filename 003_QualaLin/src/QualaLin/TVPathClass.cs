@@ -5,7 +5,7 @@ namespace QualaLin {
     using DxVBLibA;
     
     
-    [TypeLibType(2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ClassInterface(ClassInterfaceType.None)]
     [Guid("F12D4AB0-4DE2-49F0-978C-A4BD36B80B7A")]
     [ComImport()]

@@ -5,7 +5,7 @@ namespace QualaLin {
     using DxVBLibA;
     
     
-    [TypeLibType(2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ClassInterface(ClassInterfaceType.None)]
     [Guid("045D146C-B600-4399-8E4C-BCBD4B227B14")]
     [ComImport()]

@@ -117,7 +117,7 @@ namespace QualaLin {
         /// </summary>
         [DispId(1610809356)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void LoadCursor([MarshalAs(UnmanagedType.BStr)] [In] String Filename, [In] CONST_TV_COLORKEY Colorkey = CONST_TV_COLORKEY.TV_COLORKEY_NO, [In] float Width = ((float)(32f)), [In] float Height = ((float)(32f)));
+        public virtual extern void LoadCursor([MarshalAs(UnmanagedType.BStr)] [In] String Filename, [In] CONST_TV_COLORKEY Colorkey = CONST_TV_COLORKEY.TV_COLORKEY_NO, [In] float Width = 32f, [In] float Height = 32f);
 
         /// <summary>
         ///LoadShaders
@@ -154,7 +154,7 @@ namespace QualaLin {
         /// </summary>
         [DispId(1610809362)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void SetCursorTexture([In] int Cursor, [In] float CursWidth = ((float)(32f)), [In] float CursHeight = ((float)(32f)), [In] float CursHitPointX = ((float)(0f)), [In] float CursHitPointY = ((float)(0f)));
+        public virtual extern void SetCursorTexture([In] int Cursor, [In] float CursWidth = 32f, [In] float CursHeight = 32f, [In] float CursHitPointX = 0f, [In] float CursHitPointY = 0f);
         
         /// <summary>
         ///SetDepthBuffer

@@ -5,7 +5,7 @@ namespace QualaLin
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, Guid("CC07667B-6E05-4F1C-81B4-8742C381018A"), TypeLibType((short) 4304)]
+    [ComImport, Guid("CC07667B-6E05-4F1C-81B4-8742C381018A"), TypeLibType(4304)]
     public interface _TVAI
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x60050000)]

@@ -5,7 +5,7 @@ namespace QualaLin
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, TypeLibType((short) 4304), Guid("DE96C39B-6618-47BD-A537-A1A26D1C54EF")]
+    [ComImport, TypeLibType(4304), Guid("DE96C39B-6618-47BD-A537-A1A26D1C54EF")]
     public interface _TVActor
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x60050003)]

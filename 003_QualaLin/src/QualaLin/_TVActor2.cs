@@ -4,7 +4,7 @@ namespace QualaLin
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [Guid("3674B945-40C6-468C-A8B8-0FA700A6363F"), TypeLibType((short) 0x10d0), ComImport]
+    [Guid("3674B945-40C6-468C-A8B8-0FA700A6363F"), TypeLibType(0x10d0), ComImport]
     public interface _TVActor2
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x60050000)]

@@ -26,15 +26,15 @@ namespace QualaLin
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610809348)]
-        void ChaseCamera([In] [Out] [MarshalAs(UnmanagedType.Interface)] ref TVMesh MeshObject, [In] [Out] ref DxVBLibA.D3DVECTOR RelativeEndPosition, [In] [Out] ref DxVBLibA.D3DVECTOR LookAtInMesh, [In] float cameraspeed, [In] bool exponentialspeed = true, [In] float maxcameraspeed = (float) 100, [In] bool AvoidObject = false, [In] float minspeed = (float) 1);
+        void ChaseCamera([In] [Out] [MarshalAs(UnmanagedType.Interface)] ref TVMesh MeshObject, [In] [Out] ref DxVBLibA.D3DVECTOR RelativeEndPosition, [In] [Out] ref DxVBLibA.D3DVECTOR LookAtInMesh, [In] float cameraspeed, [In] bool exponentialspeed = true, [In] float maxcameraspeed = 100f, [In] bool AvoidObject = false, [In] float minspeed = 1f);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610809349)]
-        void ChaseCameraActor2([In] [Out] [MarshalAs(UnmanagedType.Interface)] ref TVActor2 Actor2, [In] [Out] ref DxVBLibA.D3DVECTOR RelativeEndPosition, [In] [Out] ref DxVBLibA.D3DVECTOR LookAtInMesh, [In] float cameraspeed, [In] bool exponentialspeed = true, [In] float maxcameraspeed = (float) 100, [In] bool AvoidObject = false, [In] float minspeed = (float) 1);
+        void ChaseCameraActor2([In] [Out] [MarshalAs(UnmanagedType.Interface)] ref TVActor2 Actor2, [In] [Out] ref DxVBLibA.D3DVECTOR RelativeEndPosition, [In] [Out] ref DxVBLibA.D3DVECTOR LookAtInMesh, [In] float cameraspeed, [In] bool exponentialspeed = true, [In] float maxcameraspeed = 100f, [In] bool AvoidObject = false, [In] float minspeed = 1f);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610809350)]
-        void ChaseCameraMatrix([In] [Out] ref DxVBLibA.D3DMATRIX ObjectMatrix, [In] [Out] ref DxVBLibA.D3DVECTOR RelativeEndPosition, [In] [Out] ref DxVBLibA.D3DVECTOR LookAtInMesh, [In] float cameraspeed, [In] bool exponentialspeed = true, [In] float maxcameraspeed = (float) 100, [In] bool AvoidObject = false, [In] float minspeed = (float) 1);
+        void ChaseCameraMatrix([In] [Out] ref DxVBLibA.D3DMATRIX ObjectMatrix, [In] [Out] ref DxVBLibA.D3DVECTOR RelativeEndPosition, [In] [Out] ref DxVBLibA.D3DVECTOR LookAtInMesh, [In] float cameraspeed, [In] bool exponentialspeed = true, [In] float maxcameraspeed = 100f, [In] bool AvoidObject = false, [In] float minspeed = 1f);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610809351)]
@@ -102,7 +102,7 @@ namespace QualaLin
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610809371)]
-        void SetViewFrustum([In] float AngleFovDegrees, [In] float FarPlane, [In] float NearPlane = (float) 1);
+        void SetViewFrustum([In] float AngleFovDegrees, [In] float FarPlane, [In] float NearPlane = 1f);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610809372)]
@@ -121,7 +121,7 @@ namespace QualaLin
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610809344)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        TVCamera CreateCamera([Optional] [In] [MarshalAs(UnmanagedType.BStr)] string CameraName, [In] int NewHwnd = (int) -1);
+        TVCamera CreateCamera([Optional] [In] [MarshalAs(UnmanagedType.BStr)] string CameraName, [In] int NewHwnd = -1);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610809346)]

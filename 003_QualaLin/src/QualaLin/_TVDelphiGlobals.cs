@@ -8,7 +8,7 @@ namespace QualaLin {
     /// </summary>
     [ComImport()]
     [Guid("0CBB8CDE-AF79-421F-BD6E-4047A68876C7")]
-    [TypeLibType(((short)(4304)))]
+    [TypeLibType(4304)]
     public interface _TVDelphiGlobals {
         
         /// <summary>

@@ -6,7 +6,7 @@ using System.Runtime.InteropServices;
 
 namespace QualaLin
 {
-    [ComImport, DefaultMember("EffectName"), Guid("B11ABADC-D1EA-4FA6-B52C-D8A9BC7DD316"), TypeLibType((short) 0x10d0)]
+    [ComImport, DefaultMember("EffectName"), Guid("B11ABADC-D1EA-4FA6-B52C-D8A9BC7DD316"), TypeLibType(0x10d0)]
     public interface _TVForceFeedEffect
     {
         [DispId(0x60030004), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -25,18 +25,18 @@ namespace QualaLin
         void UnloadEffect();
     }
 
-    [TypeLibType((short) 0x10d0), Guid("BD1AAC99-A1EC-4365-828B-B8AF20BD25F6"), ComImport]
+    [TypeLibType(0x10d0), Guid("BD1AAC99-A1EC-4365-828B-B8AF20BD25F6"), ComImport]
     public interface _TVForceFeedEffects : IEnumerable
     {
         [DispId(0x60030002), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.Interface)]
         TVForceFeedEffect CreateEffect([In, MarshalAs(UnmanagedType.BStr)] string Guid, [In, MarshalAs(UnmanagedType.BStr)] string EffectName, [In] DxVBLibA.CONST_DIEFTFLAGS EffectType = 0);
-        [TypeLibFunc((short) 0x40), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(-4)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(-4)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         new IEnumerator GetEnumerator();
     }
 
-    [ComImport, Guid("6401BD5D-B7A8-4EA9-B4BD-13191C3AF8AE"), TypeLibType((short) 0x10d0), DefaultMember("ProductName")]
+    [ComImport, Guid("6401BD5D-B7A8-4EA9-B4BD-13191C3AF8AE"), TypeLibType(0x10d0), DefaultMember("ProductName")]
     public interface _TVGameController
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x60030013)]
@@ -58,7 +58,7 @@ namespace QualaLin
         void Initialize();
     }
 
-    [TypeLibType((short) 0x10d0), Guid("3BDCC327-62FD-4405-9662-52A262FA63EB"), ComImport]
+    [TypeLibType(0x10d0), Guid("3BDCC327-62FD-4405-9662-52A262FA63EB"), ComImport]
     public interface _TVGameControllers : IEnumerable
     {
         [DispId(0x60030002), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -67,12 +67,12 @@ namespace QualaLin
         void Clear();
         [DispId(0x60030006), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void Remove([MarshalAs(UnmanagedType.Struct), In, Out] ref object vntIndexKey);
-        [TypeLibFunc((short) 0x40), DispId(-4), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(-4), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         new IEnumerator GetEnumerator();
     }
 
-    [ComImport, TypeLibType((short) 0x10d0), Guid("3587129D-5A4A-44FD-AF1F-AD139458FEB2")]
+    [ComImport, TypeLibType(0x10d0), Guid("3587129D-5A4A-44FD-AF1F-AD139458FEB2")]
     public interface _TVEngine
     {
         [DispId(0x60030002), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]

@@ -4,7 +4,7 @@ namespace QualaLin {
     using System.Runtime.InteropServices;
     
     
-    [TypeLibType(((short)(4304)))]
+    [TypeLibType(4304)]
     [Guid("ACF9BE05-8701-49CD-8BF6-242AC61E3B8F")]
     [ComImport()]
     public interface _TVMathLibrary {

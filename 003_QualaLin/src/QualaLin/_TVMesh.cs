@@ -6,7 +6,7 @@ namespace QualaLin
     using System.Runtime.InteropServices;
     
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)4304))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4304)]
     [System.Runtime.InteropServices.GuidAttribute("A1266B18-5E10-4581-BE07-732B51D966BD")]
     public interface _TVMesh
     {

@@ -3,7 +3,7 @@ namespace QualaLin {
     
     [System.Runtime.InteropServices.GuidAttribute("979CCC1E-D512-42FC-A8B2-32CB6794005E")]
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4304)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4304)]
     public interface _TVScene {
         
         [System.Runtime.InteropServices.DispIdAttribute(1610809344)]
@@ -153,7 +153,7 @@ namespace QualaLin {
     
     [System.Runtime.InteropServices.GuidAttribute("8691EF7B-E0DC-4DB1-921F-98173ECD2CD3")]
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4304)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4304)]
     public interface _TVScreen2DImmediate {
         
         [System.Runtime.InteropServices.DispIdAttribute(1610809344)]
