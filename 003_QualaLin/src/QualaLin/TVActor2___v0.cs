@@ -429,7 +429,7 @@ namespace QualaLin
         ///<para> ** RETURN **: VALUE </para>
         ///<para />
         ///<para> Parameter: .TestMode .(input)</para>
-        ///<para /> (as per GarraTix type)
+        ///<para /> (as per TV type)
         ///<para />
         ///<para> Parameter: .Ret_CollisionDistance .(output)</para>
         ///</summary>
@@ -607,10 +607,10 @@ namespace QualaLin
         ///<para> Parameter: .vLineEnd .(input)/(output)</para>
         ///<para />
         ///<para> Parameter: .ret_Result .(input)/(output)</para>
-        ///<para /> (as per GarraTix type)
+        ///<para /> (as per TV type)
         ///<para />
         ///<para> Parameter: .TestType .(input)</para>
-        ///<para /> (as per GarraTix type)
+        ///<para /> (as per TV type)
         ///<para> ** RETURN **: VALUE </para>
         ///</summary>
         [MethodImpl(MethodImplOptions.InternalCall)]

@@ -7,8 +7,6 @@ namespace QualaLin
     [Guid("5CAE7B3E-C791-49C5-B239-3F351F4C1132"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), ComImport]
     public class TVScreen2DTextClass : _TVScreen2DText, TVScreen2DText
     {
-        // Methoden
-
         [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809344)]
         public virtual extern void TextureFont_GetTextSize([MarshalAs(UnmanagedType.BStr), In] string text, [In] int fontid, [In, Out] ref float ret_TextWidth, [In, Out] ref float ret_TextHeight);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809345)]

@@ -7,8 +7,6 @@ namespace QualaLin
     [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("3E014CFA-F33D-4867-A8C1-F442286B7856"), ClassInterface(ClassInterfaceType.None)]
     public class TVTextureFactoryClass : _TVTextureFactory, TVTextureFactory
     {
-        // Methoden
-
         [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809344)]
         public virtual extern int Count();
         [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809345)]

@@ -7,8 +7,6 @@ namespace QualaLin
     [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), Guid("E547F566-86AC-4843-BFD9-E3FA47F74DAF")]
     public class TVTileMapClass : _TVTileMap, TVTileMap
     {
-        // Methoden
-
         [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809344)]
         public virtual extern int LBoundX();
         [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809345)]

@@ -7,8 +7,6 @@ namespace QualaLin
     [ComImport, Guid("6FC2EF09-921A-4C40-827A-68735F1BB7A0"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
     public class TVViewportClass : _TVViewport, TVViewport
     {
-        // Methoden
-
         [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809346)]
         public virtual extern int GetHWND();
         [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809350)]

@@ -62,7 +62,7 @@ namespace QualaLin
         void set_lightname([In] short LightIndex, [In][MarshalAs(UnmanagedType.BStr)] string p1);
 
         /// <summary>
-        /// Updates a GarraTix Light object with new values.
+        /// Updates a TV light object with new values.
         /// </summary>
         /// <param name="LightIndex">Index of the light to change</param>
         /// <param name="LightUpdated">New values</param>
