@@ -7,8 +7,8 @@ namespace MyToolBox
 		
 		}
 		private int nImageIndex;
-		private string Text;
-		private string Name;
+		private string caption;
+		private string callName;
 		private string model3DID;
 		public int ImageIndex{
 			get{
@@ -20,18 +20,18 @@ namespace MyToolBox
 		}
 		public string Caption{
 			get{
-				return Text;
+				return caption;
 			}
 			set{
-				Text=value;
+				caption=value;
 			}
 		}
 		public string CallName{
 			get{
-				return Name;
+				return callName;
 			}
 			set{
-				Name=value;
+				callName=value;
 			}
 		}
 		public string Model3DID{

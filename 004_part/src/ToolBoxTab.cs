@@ -8,9 +8,9 @@ namespace MyToolBox
 	public class ToolBoxTab
 	{
 		ArrayList arrItems;
-		ImageList IList;
-		ListView List;
-		string Text;
+		ImageList imageList;
+		ListView listView;
+		string caption;
 		int imgIndex;
 		public Button button;
 
@@ -18,45 +18,43 @@ namespace MyToolBox
 		{
 			arrItems=new ArrayList();
 			button=new Button();
-			List=new ListView();
-			List.Anchor=AnchorStyles.Top|AnchorStyles.Bottom|AnchorStyles.Left|AnchorStyles.Right;
-			this.List.BackColor = System.Drawing.SystemColors.Control;
-			List.HideSelection=false;
-			List.Name="List";
-			List.Size=new System.Drawing.Size(200,384);
-			List.TabIndex=0;
-			List.View=System.Windows.Forms.View.List;
+			listView=new ListView();
+			listView.Anchor=AnchorStyles.Top|AnchorStyles.Bottom|AnchorStyles.Left|AnchorStyles.Right;
+			this.listView.BackColor = System.Drawing.SystemColors.Control;
+			listView.HideSelection=false;
+			listView.Name="List";
+			listView.Size=new System.Drawing.Size(200,384);
+			listView.TabIndex=0;
+			listView.View=System.Windows.Forms.View.List;
 		}
 		public ListView ListV{
 			get{
-				return List;
+				return listView;
 			}
 		}
 		public void AddItem(ToolBoxItem Item){
 			arrItems.Add(Item);
 		}
 		public string getCallName(int index){
-			ToolBoxItem Item=(ToolBoxItem)arrItems[index];
-			return Item.CallName;
+			return ((ToolBoxItem)arrItems[index]).CallName;
 		}
 		public string get3DModelID(int index){
-			ToolBoxItem Item=(ToolBoxItem)arrItems[index];
-			return Item.Model3DID;
+			return ((ToolBoxItem)arrItems[index]).Model3DID;
 		}
 		public ImageList ImgList{
 			get{
-				return IList;
+				return imageList;
 			}
 			set{
-				IList=value;
+				imageList=value;
 			}
 		}
 		public string Caption{
 			get{
-				return Text;
+				return caption;
 			}
 			set{
-				Text=value;
+				caption=value;
 			}
 		}
 		public int ImgIndex{
